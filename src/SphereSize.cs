@@ -14,17 +14,17 @@ public class SphereSize : MonoBehaviour
     /// Set starts at 1, so each growing value multiplies scale; shrinking divides by the previous
     /// value.
     /// </summary>
-    public void ChangeSize(float index)
+    public void ChangeSize(float value)
     {
-        if (index < set)
+        if (value < set)
         {
             sphere.transform.localScale /= set;
         }
         else 
         { 
-            sphere.transform.localScale *= index;
+            sphere.transform.localScale *= value;
         }
 
-        set = index;
+        set = value;
     }
 }
